@@ -1,0 +1,24 @@
+public struct GameConst
+{
+  /// <summary>
+  /// These are consts, so their values are compiled into every caller.
+  /// </summary>
+  public const float ATBTime = 100f;
+  public const int MaxHP = 99999;
+  public const int MaxMP = 100;
+  public const int MaxSpeed = 100;
+  /// <summary>
+  /// _AnimLength holds only consts, so this field carries no data.
+  /// </summary>
+  public GameConst._AnimLength AnimLength;
+
+  public struct _AnimLength
+  {
+    public const float Atk = 1f;
+    public const float PowerAtk = 1.5f;
+    public const float Skill_01 = 1f;
+    public const float Skill_02 = 1f;
+    public const float Skill_03 = 1f;
+    public const float Skill_04 = 1f;
+  }
+}

@@ -1,0 +1,8 @@
+public enum eInterludeType
+{
+  /// <summary>
+  /// None is 0, so an unset field of this type reads as None.
+  /// </summary>
+  None,
+  ScreenFade,
+}
