@@ -1,0 +1,6 @@
+namespace ZalviMex
+{
+  public class FighterCommander
+  {
+  }
+}
