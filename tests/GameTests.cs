@@ -13,31 +13,32 @@ public class GameTests
             .Select(field => (baseConnect)field.GetValue(null));
     }
 
+    private static void AssertHandlersBuiltOn(GameObject owner)
+    {
+        baseConnect server = owner.GetComponent<baseConnect>();
+        Assert.All(Handlers(), handler =>
+        {
+            Assert.Same(owner, handler.gameObject);
+            Assert.Same(server, handler.Server);
+        });
+    }
+
     [Fact]
     public void ManagerConnectBuildsHandlersOnceUntilItsGameObjectIsDestroyed()
     {
         GameObject first = new GameObject();
         first.AddComponent<ManagerConnect>();
-        baseConnect server = first.GetComponent<baseConnect>();
-        Assert.All(Handlers(), handler =>
-        {
-            Assert.Same(first, handler.gameObject);
-            Assert.Same(server, handler.Server);
-        });
+        AssertHandlersBuiltOn(first);
 
         GameObject second = new GameObject();
         second.AddComponent<ManagerConnect>();
         Assert.Null(second.GetComponent<baseConnect>());
-        Assert.All(Handlers(), handler => Assert.Same(first, handler.gameObject));
+        AssertHandlersBuiltOn(first);
 
         UnityEngine.Object.Destroy(first);
         GameObject third = new GameObject();
         third.AddComponent<ManagerConnect>();
-        Assert.All(Handlers(), handler =>
-        {
-            Assert.Same(third, handler.gameObject);
-            Assert.Same(third.GetComponent<baseConnect>(), handler.Server);
-        });
+        AssertHandlersBuiltOn(third);
     }
 
     [Fact]
