@@ -10,7 +10,7 @@ public struct GameConst
   /// <summary>
   /// _AnimLength holds only consts, so this field carries no data.
   /// </summary>
-  public GameConst._AnimLength AnimLength;
+  public _AnimLength AnimLength;
 
   public struct _AnimLength
   {
